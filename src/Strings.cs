@@ -2010,4 +2010,20 @@ internal static class Strings
             { "zh", _dict_zh_CN },
             { "zh-TW", _dict_zh_TW }
         };
+
+    /// <summary>
+    /// Returns the text of the key in the table of Garlanix.App.systemDefaultCulture: found by its
+    /// full name, else by its two-letter name, else the English table.
+    /// </summary>
+    public static string Get(STRING key)
+    {
+        System.Globalization.CultureInfo culture = Garlanix.App.systemDefaultCulture;
+        Dictionary<STRING, string> table;
+        if (!_dict.TryGetValue(culture.Name, out table) && !_dict.TryGetValue(culture.TwoLetterISOLanguageName, out table))
+        {
+            table = _dict["en-US"];
+        }
+
+        return table[key];
+    }
 }

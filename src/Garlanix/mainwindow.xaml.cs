@@ -776,9 +776,8 @@ namespace Garlanix
             {
                 Log(nameof(MainWindow), "Error creating Calbelia directories", BreadcrumbLevel.Error);
                 Sentry.CaptureMessage("Error creating Calbelia directories! Force quiting the app...", SentryLevel.Fatal, true);
-                // Quit only queues the shutdown, so the constructor keeps running afterwards with
-                // m_resourcesDirectory set to null.
                 Quit();
+                return;
             }
             
             // Unpack the UI resources                     
@@ -1032,6 +1031,19 @@ namespace Garlanix
             }
 
             return true;
+        }
+
+        private void RepairRuntime(string runtime_package, string outputDirectory)
+        {
+            Log(nameof(RepairRuntime));
+
+            Process process = new Process();
+            process.StartInfo.FileName = Path.Combine(outputDirectory, runtime_package);
+            process.StartInfo.Arguments = "/repair /quiet /norestart";
+            process.Start();
+            process.WaitForExit();
+
+            Log(nameof(RepairRuntime), "Exit code: " + process.ExitCode);
         }
 
         /// <summary>

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ixsafen
+{
+    public class EulaModalWindow : Window
+    {
+    }
+}
