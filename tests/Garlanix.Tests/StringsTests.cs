@@ -18,4 +18,12 @@ public class StringsTests
 
         Assert.Equal(expected, Strings.Get(STRING.INSTALLER_END_USER_OFFLINE_EULA_FILENAME));
     }
+
+    [Fact]
+    public void Get_KeepsTheOfflinePrivacyPolicyMarkerInGerman()
+    {
+        App.systemDefaultCulture = new CultureInfo("de-DE");
+
+        Assert.Equal("OFFLINE_PRIVACY_POLICY", Strings.Get(STRING.INSTALLER_END_USER_OFFLINE_PRIVACY_POLICY_LINK));
+    }
 }
