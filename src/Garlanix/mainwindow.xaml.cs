@@ -69,7 +69,7 @@ namespace Garlanix
         private const string m_betaTestAgreementPlaceholder = "{BETA_TEST_AGREEMENT}";
         private const string m_firmwareUpdateToolProcessName = "FirmwareUpdateTool";
 
-        private ixsafen.EulaModalWindow webDialogModalWindow;
+        private Dialogs.EulaModalWindow webDialogModalWindow;
 
         /// <summary>
         /// Named semaphore kept in a static field so it stays alive for the whole process. A second
@@ -2518,7 +2518,7 @@ namespace Garlanix
 	    private void GenericErrorButtonSendReport_Click(object sender, RoutedEventArgs e)
 	    {
             List<string> attachmentsList = Sentry.GetAttachmentsList();
-            ixsafen.SendLogsDialogView dialog = new ixsafen.SendLogsDialogView(attachmentsList);
+            Dialogs.SendLogsDialogView dialog = new Dialogs.SendLogsDialogView(attachmentsList);
 
             dialog.Owner = this;
             
@@ -2526,7 +2526,7 @@ namespace Garlanix
             if (result == true)
             {
                 GenericErrorButtonSendReport.IsEnabled = false;
-                ixsafen.GarlanixMessageBoxDialog.Show(
+                Dialogs.GarlanixMessageBoxDialog.Show(
                     Strings.Get(STRING.INSTALLER_FEEDBACK_WINDOW_MODAL_SENT_HEADER),
                     Strings.Get(STRING.INSTALLER_FEEDBACK_WINDOW_MODAL_SENT_MESSAGE),
                     Strings.Get(STRING.INSTALLER_FEEDBACK_WINDOW_MODAL_SENT_BUTTON_DONE)

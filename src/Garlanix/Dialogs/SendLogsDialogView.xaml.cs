@@ -1,4 +1,3 @@
-using Garlanix;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -6,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using static Garlanix.Core;
 
-namespace ixsafen
+namespace Garlanix.Dialogs
 {
     /// <summary>
     /// Asks the user what happened and sends it with the listed log files.

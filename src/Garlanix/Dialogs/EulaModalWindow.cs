@@ -1,6 +1,6 @@
 using System.Windows;
 
-namespace ixsafen
+namespace Garlanix.Dialogs
 {
     public class EulaModalWindow : Window
     {

@@ -2,7 +2,7 @@ using System.Linq;
 using System.Windows;
 using static Garlanix.Core;
 
-namespace ixsafen
+namespace Garlanix.Dialogs
 {
     public partial class GarlanixMessageBoxDialog : Window
     {
