@@ -1138,7 +1138,7 @@ namespace Garlanix
         }
 
         /// <summary>
-        /// Builds the WAML tree and makes the window visible. The timers are wired here, so any
+        /// Builds the XAML tree and makes the window visible. The timers are wired here, so any
         /// path that never calls this method must not rely on them. The error page reuses the
         /// legacy animation.
         /// </summary>
