@@ -239,7 +239,7 @@ namespace Garlanix
                 Dispatcher.BeginInvoke(new Action(()=> {
                     ProcessStartInfo processStartInfo = new ProcessStartInfo();
                     processStartInfo.FileName = fullKirosExePath;
-                    Process process = Process.Start(processStartInfo);
+                    Process.Start(processStartInfo);
                 }));
                 return true;
             }
@@ -298,8 +298,8 @@ namespace Garlanix
                         }
                     }
                 }
-                catch (Exception _) when (isOurProcess) { } // unable to get module file name due to running with lesser privileges than the process.
-                catch (Exception _) { } // in case of unknown process, skip the entry
+                catch (Exception) when (isOurProcess) { } // unable to get module file name due to running with lesser privileges than the process.
+                catch (Exception) { } // in case of unknown process, skip the entry
             }
         }
 
@@ -415,7 +415,7 @@ namespace Garlanix
                 // that is already missing.
                 Registry.LocalMachine.DeleteSubKeyTree("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\{850cdc16-85df-4052-b06e-4e3e9e83c5c6}".Replace("HKEY_LOCAL_MACHINE\\", ""));
             }
-            catch (Exception _) { }
+            catch (Exception) { }
             return true;
         }
 
@@ -2488,7 +2488,7 @@ namespace Garlanix
                         }
 
                         Log(nameof(UnInstall), processStartInfo.Arguments);
-                        Process process = Process.Start(processStartInfo);
+                        Process.Start(processStartInfo);
                     }
                     catch (Exception e)
                     {
