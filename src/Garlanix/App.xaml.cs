@@ -12,7 +12,7 @@ namespace Garlanix
     {
         public static bool silent;
         /// <summary>
-        /// ERROR_INSTALL_FAILURE until a job sets success: Install leaves it unchanged when the
+        /// ERROR_INSTALL_FAILURE until a run succeeds: Install leaves it unchanged when the
         /// updater fails to launch, and a run the user closes is no success.
         /// </summary>
         public static int exitCode = 1287;

@@ -57,7 +57,7 @@ namespace Garlanix
             Export<InitializeFunction>("initialize")(enableCrashReporting, crashpadPath);
         }
 
-        private T Export<T>(string name) where T : class
+        private T Export<T>(string name)
         {
             IntPtr address = GetProcAddress(m_module, name);
             if (address == IntPtr.Zero)
@@ -65,7 +65,7 @@ namespace Garlanix
                 Marshal.ThrowExceptionForHR(Marshal.GetHRForLastWin32Error());
             }
 
-            return Marshal.GetDelegateForFunctionPointer(address, typeof(T)) as T;
+            return Marshal.GetDelegateForFunctionPointer<T>(address);
         }
 
         public void create()
